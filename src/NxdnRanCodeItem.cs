@@ -1,0 +1,10 @@
+namespace HomePatrol_Sentinel
+{
+    public class NxdnRanCodeItem : DigitalSubCodeItem
+    {
+        public NxdnRanCodeItem(SntlDB_Node owner) : base(owner)
+        {
+            table = NxdnRanCodeList.GetParameterTable();
+        }
+    }
+}

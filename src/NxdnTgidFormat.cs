@@ -1,0 +1,8 @@
+namespace HomePatrol_Sentinel
+{
+  public enum NxdnTgidFormat
+  {
+    NEXEDGE = 0,
+    IDAS
+  }
+}
