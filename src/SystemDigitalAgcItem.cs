@@ -1,5 +1,5 @@
 /*
- * Digital AGC setting that is active only for the Conventional, Motorola, NxDN, P25X2_TDMA and
+ * Digital AGC setting that is active only for the Conventional, Motorola, NxdnTrunk, P25X2_TDMA and
  * P25OneFrequency system types.
  */
 namespace HomePatrol_Sentinel
@@ -17,7 +17,7 @@ namespace HomePatrol_Sentinel
             SystemTypes t = (this.owner as hpdbSystem).SystemTypes;
             return ((t == SystemTypes.Conventional) ||
                 t == SystemTypes.Motorola ||
-                t == SystemTypes.NxDN ||
+                t == SystemTypes.NxdnTrunk ||
                 t == SystemTypes.P25X2_TDMA ||
                 t == SystemTypes.P25OneFrequency);
         }

@@ -74,7 +74,7 @@ namespace HomePatrol_Sentinel
 			switch (owner.SystemTypes)
 			{
 				case SystemTypes.Motorola:
-                case SystemTypes.P25FDMA:
+                case SystemTypes.P25Standard:
                 case SystemTypes.P25X2_TDMA:
                 case SystemTypes.P25OneFrequency:
 				case SystemTypes.MotoTrbo:

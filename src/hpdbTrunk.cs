@@ -421,12 +421,12 @@ namespace HomePatrol_Sentinel
         /// <summary>
         /// Returns true when another system among the siblings in the state database or the
         /// favorites list has exactly this name; the comparison is case-sensitive. The check is
-        /// skipped when the name's duplication level is None. bExceptMe leaves this system out of
+        /// skipped when the name's duplication level is NoProblem. bExceptMe leaves this system out of
         /// the search. A parent of any other type gives false.
         /// </summary>
         public override bool CheckDuplicationNameTag(string name, bool bExceptMe)
         {
-            if (NameTag.DuplicationLevel == LEVEL.None)
+            if (NameTag.DuplicationLevel == DuplicateAlert.NoProblem)
             {
                 return false;
             }

@@ -1,0 +1,135 @@
+/*
+ * The program's databases in one place: the profile being edited, the favorites lists and their
+ * configuration, and the display formats that the items read from the profile.
+ */
+using System.ComponentModel;
+using System.IO;
+using System.Text;
+
+namespace HomePatrol_Sentinel
+{
+    public static class Database
+    {
+        public static ProfileDb ProfileDatabase = new ProfileDb();
+        public static FavoriteDb FavoriteDatabase = new FavoriteDb();
+        public static MasterDb MasterDatabase = new MasterDb();
+
+        /// <summary>
+        /// Locations show in the GPS format the profile chose.
+        /// </summary>
+        public static LocationFormat LocationFormat
+        {
+            get
+            {
+                return ProfileDb.Current.GpsOpt.GpsFormatOpt.LocationFormat == LocFormat.Deg ?
+                    LocationFormat.Degree : LocationFormat.DMS;
+            }
+        }
+
+        public static MotTgidFormat MotTgidFormat
+        {
+            get { return ProfileDb.Current.DisplayOpt.TgidFormatMot.TgidFormat; }
+        }
+
+        public static void Save()
+        {
+            ProfileDatabase.Save();
+            FavoriteDatabase.Save();
+        }
+
+        public static bool IsModified()
+        {
+            return ProfileDatabase.IsModified() || FavoriteDatabase.IsModified();
+        }
+
+        /// <summary>
+        /// Loads the current profile and its favorites lists; a data folder without a profile
+        /// first gets the default one.
+        /// </summary>
+        public static void Load()
+        {
+            if (!Directory.Exists(SntlFile.GetProfileDirName()))
+            {
+                ProfileDatabase.CreateNew(SntlFile.CurrentProfileName);
+            }
+            ProfileDatabase.Clear();
+            ProfileDatabase.Load();
+            FavoriteDatabase.Clear();
+            FavoriteDatabase.Load();
+        }
+    }
+
+    /// <summary>
+    /// The favorites lists of the current profile; FaveDbConfig names them.
+    /// </summary>
+    public class FavoriteDb : Sntl_Database
+    {
+        public FaveDbConfig FaveDbConfig = new FaveDbConfig();
+
+        public override void Clear()
+        {
+            FaveDbConfig = new FaveDbConfig();
+        }
+        public override bool IsModified()
+        {
+            return FaveDbConfig.Modified;
+        }
+        public override void Load()
+        {
+            FaveDbConfig.Load(FaveDbConfig.GetFileName());
+        }
+        public override void Save()
+        {
+            FaveDbConfig.Save(FaveDbConfig.GetFileName());
+        }
+    }
+
+    /// <summary>
+    /// The favorites-list configuration (f_list.cfg): one F-List record per list.
+    /// </summary>
+    public class FaveDbConfig : SntlDB_Node
+    {
+        public pf_FaveListArrary FaveListArrary;
+
+        public FaveDbConfig() : base(null)
+        {
+            CommandTag = "F-List";
+            FaveListArrary = new pf_FaveListArrary(this);
+        }
+
+        public static string GetFileName()
+        {
+            return SntlFile.GetFavoriteDirName() + "\\f_list.cfg";
+        }
+
+        public int HowManyIsDL_On()
+        {
+            return FaveListArrary.HowManyIsDL_On();
+        }
+
+        public void Load(string FileName)
+        {
+            FaveListArrary.List.Clear();
+            if (File.Exists(FileName))
+            {
+                foreach (string line in File.ReadAllLines(FileName, Encoding.UTF8))
+                {
+                    string[] Parameter = SplitRecord(line);
+                    FaveListArrary.ReadFile(Parameter[0], Parameter);
+                }
+            }
+            Modified = false;
+        }
+
+        public void Save(string FileName)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(FileName.Replace('\\', Path.DirectorySeparatorChar)));
+            using (StreamWriter hFile = new StreamWriter(FileName, false, new UTF8Encoding(false)))
+            {
+                FaveListArrary.WriteFile(hFile);
+            }
+            FileLib.AllowFullAccess(FileName);
+            Modified = false;
+        }
+    }
+}

@@ -1,0 +1,86 @@
+/*
+ * Test helpers: a scratch data folder and scanner folder for each test, and a catcher that
+ * answers the program's message boxes and records their texts.
+ */
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Windows.Forms;
+using HomePatrol_Sentinel.Properties;
+
+namespace HomePatrol_Sentinel.Tests
+{
+    internal static class TestEnv
+    {
+        /// <summary>
+        /// Points the data folder and the scanner folder at new empty folders and starts on the
+        /// default profile, freshly loaded.
+        /// </summary>
+        public static string UseScratchFolders()
+        {
+            string root = Path.Combine(Path.GetTempPath(), "sntl-test-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(root, "scanner"));
+            Settings.Default.DataFolder = Path.Combine(root, "data");
+            Settings.Default.ScannerFolder = Path.Combine(root, "scanner");
+            Settings.Default.ProfileName = "";
+            Settings.Default.TargetFamily = "SDS100";
+            Database.Load();
+            return root;
+        }
+    }
+
+    /// <summary>
+    /// While an action runs, every message box that opens is answered with the given button and
+    /// its text is kept.
+    /// </summary>
+    internal sealed class MessageBoxes
+    {
+        public readonly List<string> Texts = new List<string>();
+
+        public static MessageBoxes Catch(Action action, DialogResult answer = DialogResult.OK)
+        {
+            MessageBoxes seen = new MessageBoxes();
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form form in new List<Form>(Application.OpenForms.Cast()))
+                    {
+                        if (form.GetType().Name.Contains("MessageBox"))
+                        {
+                            seen.Texts.Add(MessageText(form));
+                            form.DialogResult = answer;
+                            form.Close();
+                        }
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return seen;
+        }
+
+        /// <summary>
+        /// Mono's message box draws its text itself and keeps it in a private field.
+        /// </summary>
+        private static string MessageText(Form box)
+        {
+            foreach (var field in box.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic))
+            {
+                if (field.FieldType == typeof(string) && field.Name.Contains("text"))
+                {
+                    return (string)field.GetValue(box);
+                }
+            }
+            return box.Text;
+        }
+    }
+
+    internal static class FormCollectionExtensions
+    {
+        public static IEnumerable<Form> Cast(this FormCollection forms)
+        {
+            foreach (Form f in forms) yield return f;
+        }
+    }
+}
