@@ -34,12 +34,13 @@ namespace HomePatrol_Sentinel
         public static void Save()
         {
             ProfileDatabase.Save();
+            DiscoveryDb.Current.Save();
             FavoriteDatabase.Save();
         }
 
         public static bool IsModified()
         {
-            return ProfileDatabase.IsModified() || FavoriteDatabase.IsModified();
+            return ProfileDatabase.IsModified() || FavoriteDatabase.IsModified() || DiscoveryDb.Current.Modified;
         }
 
         /// <summary>
@@ -54,6 +55,7 @@ namespace HomePatrol_Sentinel
             }
             ProfileDatabase.Clear();
             ProfileDatabase.Load();
+            DiscoveryDb.Current.Load();
             FavoriteDatabase.Clear();
             FavoriteDatabase.Load();
         }
@@ -81,6 +83,45 @@ namespace HomePatrol_Sentinel
         public override void Save()
         {
             FaveDbConfig.Save(FaveDbConfig.GetFileName());
+        }
+
+        /// <summary>
+        /// Replaces the scanner's favorites lists with the lists whose download flag is on: their
+        /// files and a configuration naming only them.
+        /// </summary>
+        public override void WriteToHomePatrol(BackgroundWorker worker, DoWorkEventArgs e, Option_WriteToHp option)
+        {
+            string dstDir = SntlFile.GetTargetFavoriteDirName();
+            if (Directory.Exists(dstDir))
+            {
+                Directory.Delete(dstDir, true);
+            }
+            Directory.CreateDirectory(dstDir);
+            string cfgName = Path.Combine(dstDir, "f_list.cfg");
+            using (StreamWriter hFile = new StreamWriter(cfgName, false, new UTF8Encoding(false)))
+            {
+                FaveDbConfig.FaveListArrary.WriteProfile(hFile);
+            }
+            FileLib.AllowFullAccess(cfgName);
+            foreach (pf_FaveList list in FaveDbConfig.FaveListArrary.List)
+            {
+                string src = Path.Combine(SntlFile.GetFavoriteDirName(), list.FileName.ToString());
+                if (list.Download && File.Exists(src))
+                {
+                    File.Copy(src, Path.Combine(dstDir, list.FileName.ToString()), true);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Sets each list's download and monitor flags from the scanner's copy of the
+        /// configuration.
+        /// </summary>
+        public override void ReadFromHomePatrol(BackgroundWorker worker, DoWorkEventArgs e, Option_ReadFromHp option)
+        {
+            FaveDbConfig scanner = new FaveDbConfig();
+            scanner.Load(Path.Combine(SntlFile.GetTargetFavoriteDirName(), "f_list.cfg"));
+            FaveDbConfig.FaveListArrary.SetupDownloadState(scanner.FaveListArrary);
         }
     }
 

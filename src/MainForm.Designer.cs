@@ -17,13 +17,26 @@ namespace HomePatrol_Sentinel
         {
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.newProfileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.openProfileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.saveToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.scannerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.readFromScannerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.writeToScannerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.scannerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.favoritesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.newFavoritesListToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.removeFavoritesListToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.exportHpeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.importHpeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.appendOnRangeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.displayToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.displayCustomizerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.exportDisplaySettingsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.importDisplaySettingsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.databaseToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.exportKmlToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.FavoritesListBox = new System.Windows.Forms.ListBox();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
             this.statusLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.menuStrip1.SuspendLayout();
@@ -34,7 +47,10 @@ namespace HomePatrol_Sentinel
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fileToolStripMenuItem,
-            this.scannerToolStripMenuItem});
+            this.scannerToolStripMenuItem,
+            this.favoritesToolStripMenuItem,
+            this.displayToolStripMenuItem,
+            this.databaseToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(640, 24);
@@ -48,12 +64,6 @@ namespace HomePatrol_Sentinel
             this.exitToolStripMenuItem});
             this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
             this.fileToolStripMenuItem.Text = "&File";
-            // 
-            // exitToolStripMenuItem
-            // 
-            this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
-            this.exitToolStripMenuItem.Text = "E&xit";
-            this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
             // 
             // newProfileToolStripMenuItem
             // 
@@ -73,6 +83,20 @@ namespace HomePatrol_Sentinel
             this.saveToolStripMenuItem.Text = "&Save";
             this.saveToolStripMenuItem.Click += new System.EventHandler(this.saveToolStripMenuItem_Click);
             // 
+            // exitToolStripMenuItem
+            // 
+            this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
+            this.exitToolStripMenuItem.Text = "E&xit";
+            this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
+            // 
+            // scannerToolStripMenuItem
+            // 
+            this.scannerToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.readFromScannerToolStripMenuItem,
+            this.writeToScannerToolStripMenuItem});
+            this.scannerToolStripMenuItem.Name = "scannerToolStripMenuItem";
+            this.scannerToolStripMenuItem.Text = "S&canner";
+            // 
             // readFromScannerToolStripMenuItem
             // 
             this.readFromScannerToolStripMenuItem.Name = "readFromScannerToolStripMenuItem";
@@ -85,13 +109,93 @@ namespace HomePatrol_Sentinel
             this.writeToScannerToolStripMenuItem.Text = "&Write to Scanner";
             this.writeToScannerToolStripMenuItem.Click += new System.EventHandler(this.writeToScannerToolStripMenuItem_Click);
             // 
-            // scannerToolStripMenuItem
+            // favoritesToolStripMenuItem
             // 
-            this.scannerToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.readFromScannerToolStripMenuItem,
-            this.writeToScannerToolStripMenuItem});
-            this.scannerToolStripMenuItem.Name = "scannerToolStripMenuItem";
-            this.scannerToolStripMenuItem.Text = "S&canner";
+            this.favoritesToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.newFavoritesListToolStripMenuItem,
+            this.removeFavoritesListToolStripMenuItem,
+            this.exportHpeToolStripMenuItem,
+            this.importHpeToolStripMenuItem,
+            this.appendOnRangeToolStripMenuItem});
+            this.favoritesToolStripMenuItem.Name = "favoritesToolStripMenuItem";
+            this.favoritesToolStripMenuItem.Text = "F&avorites";
+            // 
+            // newFavoritesListToolStripMenuItem
+            // 
+            this.newFavoritesListToolStripMenuItem.Name = "newFavoritesListToolStripMenuItem";
+            this.newFavoritesListToolStripMenuItem.Text = "&New Favorites List...";
+            this.newFavoritesListToolStripMenuItem.Click += new System.EventHandler(this.newFavoritesListToolStripMenuItem_Click);
+            // 
+            // removeFavoritesListToolStripMenuItem
+            // 
+            this.removeFavoritesListToolStripMenuItem.Name = "removeFavoritesListToolStripMenuItem";
+            this.removeFavoritesListToolStripMenuItem.Text = "&Remove Favorites List";
+            this.removeFavoritesListToolStripMenuItem.Click += new System.EventHandler(this.removeFavoritesListToolStripMenuItem_Click);
+            // 
+            // exportHpeToolStripMenuItem
+            // 
+            this.exportHpeToolStripMenuItem.Name = "exportHpeToolStripMenuItem";
+            this.exportHpeToolStripMenuItem.Text = "&Export .hpe...";
+            this.exportHpeToolStripMenuItem.Click += new System.EventHandler(this.exportHpeToolStripMenuItem_Click);
+            // 
+            // importHpeToolStripMenuItem
+            // 
+            this.importHpeToolStripMenuItem.Name = "importHpeToolStripMenuItem";
+            this.importHpeToolStripMenuItem.Text = "&Import .hpe...";
+            this.importHpeToolStripMenuItem.Click += new System.EventHandler(this.importHpeToolStripMenuItem_Click);
+            // 
+            // appendOnRangeToolStripMenuItem
+            // 
+            this.appendOnRangeToolStripMenuItem.Name = "appendOnRangeToolStripMenuItem";
+            this.appendOnRangeToolStripMenuItem.Text = "&Append Channels on Range";
+            this.appendOnRangeToolStripMenuItem.Click += new System.EventHandler(this.appendOnRangeToolStripMenuItem_Click);
+            // 
+            // displayToolStripMenuItem
+            // 
+            this.displayToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.displayCustomizerToolStripMenuItem,
+            this.exportDisplaySettingsToolStripMenuItem,
+            this.importDisplaySettingsToolStripMenuItem});
+            this.displayToolStripMenuItem.Name = "displayToolStripMenuItem";
+            this.displayToolStripMenuItem.Text = "&Display";
+            // 
+            // displayCustomizerToolStripMenuItem
+            // 
+            this.displayCustomizerToolStripMenuItem.Name = "displayCustomizerToolStripMenuItem";
+            this.displayCustomizerToolStripMenuItem.Text = "Display &Customizer...";
+            this.displayCustomizerToolStripMenuItem.Click += new System.EventHandler(this.displayCustomizerToolStripMenuItem_Click);
+            // 
+            // exportDisplaySettingsToolStripMenuItem
+            // 
+            this.exportDisplaySettingsToolStripMenuItem.Name = "exportDisplaySettingsToolStripMenuItem";
+            this.exportDisplaySettingsToolStripMenuItem.Text = "&Export Display Settings...";
+            this.exportDisplaySettingsToolStripMenuItem.Click += new System.EventHandler(this.exportDisplaySettingsToolStripMenuItem_Click);
+            // 
+            // importDisplaySettingsToolStripMenuItem
+            // 
+            this.importDisplaySettingsToolStripMenuItem.Name = "importDisplaySettingsToolStripMenuItem";
+            this.importDisplaySettingsToolStripMenuItem.Text = "&Import Display Settings...";
+            this.importDisplaySettingsToolStripMenuItem.Click += new System.EventHandler(this.importDisplaySettingsToolStripMenuItem_Click);
+            // 
+            // databaseToolStripMenuItem
+            // 
+            this.databaseToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.exportKmlToolStripMenuItem});
+            this.databaseToolStripMenuItem.Name = "databaseToolStripMenuItem";
+            this.databaseToolStripMenuItem.Text = "Data&base";
+            // 
+            // exportKmlToolStripMenuItem
+            // 
+            this.exportKmlToolStripMenuItem.Name = "exportKmlToolStripMenuItem";
+            this.exportKmlToolStripMenuItem.Text = "Export &KML...";
+            this.exportKmlToolStripMenuItem.Click += new System.EventHandler(this.exportKmlToolStripMenuItem_Click);
+            // 
+            // FavoritesListBox
+            // 
+            this.FavoritesListBox.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.FavoritesListBox.IntegralHeight = false;
+            this.FavoritesListBox.Name = "FavoritesListBox";
+            this.FavoritesListBox.SelectedIndexChanged += new System.EventHandler(this.FavoritesListBox_SelectedIndexChanged);
             // 
             // statusStrip1
             // 
@@ -108,6 +212,7 @@ namespace HomePatrol_Sentinel
             // MainForm
             // 
             this.ClientSize = new System.Drawing.Size(640, 440);
+            this.Controls.Add(this.FavoritesListBox);
             this.Controls.Add(this.statusStrip1);
             this.Controls.Add(this.menuStrip1);
             this.MainMenuStrip = this.menuStrip1;
@@ -124,13 +229,26 @@ namespace HomePatrol_Sentinel
 
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem newProfileToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem openProfileToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem saveToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem scannerToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem readFromScannerToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem writeToScannerToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem scannerToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem favoritesToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem newFavoritesListToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem removeFavoritesListToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem exportHpeToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem importHpeToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem appendOnRangeToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem displayToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem displayCustomizerToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem exportDisplaySettingsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem importDisplaySettingsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem databaseToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem exportKmlToolStripMenuItem;
+        private System.Windows.Forms.ListBox FavoritesListBox;
         private System.Windows.Forms.StatusStrip statusStrip1;
         private System.Windows.Forms.ToolStripStatusLabel statusLabel;
     }

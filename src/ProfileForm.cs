@@ -13,7 +13,7 @@ using System.Windows.Forms;
 
 namespace HomePatrol_Sentinel
 {
-    using Database;
+    using static HomePatrol_Sentinel.Database;
 
     public partial class ProfileForm : Form
     {
