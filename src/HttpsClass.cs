@@ -18,7 +18,7 @@ namespace HomePatrol_Sentinel
         private HttpWebRequest connect(string FileName, string Method)
         {
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
-            HttpWebRequest request = (HttpWebRequest)WebRequest.Create("https://scannerfw.calvelin.com/BCDx36HP/" + FileName);
+            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(Properties.Settings.Default.UpdateServer + FileName);
             request.Method = Method;
             if (!string.IsNullOrEmpty(User))
             {

@@ -24,6 +24,7 @@ namespace HomePatrol_Sentinel
             this.scannerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.readFromScannerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.writeToScannerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.restoreFactorySettingsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.favoritesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.newFavoritesListToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.removeFavoritesListToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -36,6 +37,9 @@ namespace HomePatrol_Sentinel
             this.importDisplaySettingsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.databaseToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exportKmlToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.updateFullDatabaseToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.reconstructFullDatabaseToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.changeDataFolderToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.FavoritesListBox = new System.Windows.Forms.ListBox();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
             this.statusLabel = new System.Windows.Forms.ToolStripStatusLabel();
@@ -93,7 +97,8 @@ namespace HomePatrol_Sentinel
             // 
             this.scannerToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.readFromScannerToolStripMenuItem,
-            this.writeToScannerToolStripMenuItem});
+            this.writeToScannerToolStripMenuItem,
+            this.restoreFactorySettingsToolStripMenuItem});
             this.scannerToolStripMenuItem.Name = "scannerToolStripMenuItem";
             this.scannerToolStripMenuItem.Text = "S&canner";
             // 
@@ -108,6 +113,12 @@ namespace HomePatrol_Sentinel
             this.writeToScannerToolStripMenuItem.Name = "writeToScannerToolStripMenuItem";
             this.writeToScannerToolStripMenuItem.Text = "&Write to Scanner";
             this.writeToScannerToolStripMenuItem.Click += new System.EventHandler(this.writeToScannerToolStripMenuItem_Click);
+            // 
+            // restoreFactorySettingsToolStripMenuItem
+            // 
+            this.restoreFactorySettingsToolStripMenuItem.Name = "restoreFactorySettingsToolStripMenuItem";
+            this.restoreFactorySettingsToolStripMenuItem.Text = "Restore EXTRA_SCANNER=[]Factory Settings...";
+            this.restoreFactorySettingsToolStripMenuItem.Click += new System.EventHandler(this.restoreFactorySettingsToolStripMenuItem_Click);
             // 
             // favoritesToolStripMenuItem
             // 
@@ -180,7 +191,10 @@ namespace HomePatrol_Sentinel
             // databaseToolStripMenuItem
             // 
             this.databaseToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.exportKmlToolStripMenuItem});
+            this.exportKmlToolStripMenuItem,
+            this.updateFullDatabaseToolStripMenuItem,
+            this.reconstructFullDatabaseToolStripMenuItem,
+            this.changeDataFolderToolStripMenuItem});
             this.databaseToolStripMenuItem.Name = "databaseToolStripMenuItem";
             this.databaseToolStripMenuItem.Text = "Data&base";
             // 
@@ -189,6 +203,24 @@ namespace HomePatrol_Sentinel
             this.exportKmlToolStripMenuItem.Name = "exportKmlToolStripMenuItem";
             this.exportKmlToolStripMenuItem.Text = "Export &KML...";
             this.exportKmlToolStripMenuItem.Click += new System.EventHandler(this.exportKmlToolStripMenuItem_Click);
+            // 
+            // updateFullDatabaseToolStripMenuItem
+            // 
+            this.updateFullDatabaseToolStripMenuItem.Name = "updateFullDatabaseToolStripMenuItem";
+            this.updateFullDatabaseToolStripMenuItem.Text = "EXTRA_DB=[]Update Full Database...";
+            this.updateFullDatabaseToolStripMenuItem.Click += new System.EventHandler(this.updateFullDatabaseToolStripMenuItem_Click);
+            // 
+            // reconstructFullDatabaseToolStripMenuItem
+            // 
+            this.reconstructFullDatabaseToolStripMenuItem.Name = "reconstructFullDatabaseToolStripMenuItem";
+            this.reconstructFullDatabaseToolStripMenuItem.Text = "EXTRA_DB=[]Reconstruct Full Database";
+            this.reconstructFullDatabaseToolStripMenuItem.Click += new System.EventHandler(this.reconstructFullDatabaseToolStripMenuItem_Click);
+            // 
+            // changeDataFolderToolStripMenuItem
+            // 
+            this.changeDataFolderToolStripMenuItem.Name = "changeDataFolderToolStripMenuItem";
+            this.changeDataFolderToolStripMenuItem.Text = "EXTRA_DB=[]Change Data Folder...";
+            this.changeDataFolderToolStripMenuItem.Click += new System.EventHandler(this.changeDataFolderToolStripMenuItem_Click);
             // 
             // FavoritesListBox
             // 
@@ -236,6 +268,7 @@ namespace HomePatrol_Sentinel
         private System.Windows.Forms.ToolStripMenuItem scannerToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem readFromScannerToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem writeToScannerToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem restoreFactorySettingsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem favoritesToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem newFavoritesListToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem removeFavoritesListToolStripMenuItem;
@@ -248,6 +281,9 @@ namespace HomePatrol_Sentinel
         private System.Windows.Forms.ToolStripMenuItem importDisplaySettingsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem databaseToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exportKmlToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem updateFullDatabaseToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem reconstructFullDatabaseToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem changeDataFolderToolStripMenuItem;
         private System.Windows.Forms.ListBox FavoritesListBox;
         private System.Windows.Forms.StatusStrip statusStrip1;
         private System.Windows.Forms.ToolStripStatusLabel statusLabel;

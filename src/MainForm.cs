@@ -463,6 +463,44 @@ namespace HomePatrol_Sentinel
             return Encoding.UTF8.GetString(stream.ToArray());
         }
 
+        private void updateFullDatabaseToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (Upkeep.UpdateFullDatabase(this))
+            {
+                Close();
+            }
+        }
+
+        private void reconstructFullDatabaseToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Upkeep.ReconstructFullDatabase(this);
+        }
+
+        private void changeDataFolderToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (LeaveCurrentList() && Upkeep.ChangeDataFolder(this))
+            {
+                RefreshStatus();
+                RefreshFavoritesLists();
+            }
+        }
+
+        /// <summary>
+        /// Erases the scanner's storage and writes it afresh, after two confirmations.
+        /// </summary>
+        private void restoreFactorySettingsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (SentinelMessage.Show(SntlMsgId.ConfirmRestoreSetting, SntlMsgLevel.Confirm) != DialogResult.OK
+                || SentinelMessage.Show(SntlMsgId.ConfirmRestoreSetting2nd, SntlMsgLevel.Confirm) != DialogResult.OK)
+            {
+                return;
+            }
+            using (RestoreFactorySettingForm form = new RestoreFactorySettingForm())
+            {
+                form.ShowDialog(this);
+            }
+        }
+
         private void exportKmlToolStripMenuItem_Click(object sender, EventArgs e)
         {
             using (SaveFileDialog dialog = new SaveFileDialog { Filter = "KML file (*.kml)|*.kml" })

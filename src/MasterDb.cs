@@ -105,6 +105,16 @@ namespace HomePatrol_Sentinel
             rebuilt.Write(GetDatabaseFileName());
         }
 
+        /// <summary>
+        /// Writes the installed full database to the scanner's database folder. bFactory marks a
+        /// factory restore; the database is written whole either way.
+        /// </summary>
+        public void WriteFactorySettingToHomePatrol(BackgroundWorker Worker, DoWorkEventArgs Event, bool bFactory)
+        {
+            Directory.CreateDirectory(SntlFile.GetTargetHpdbDirName());
+            Write(Path.Combine(SntlFile.GetTargetHpdbDirName(), "hpdb.cfg"));
+        }
+
         private void Read(string FileName, BackgroundWorker Worker, DoWorkEventArgs Event)
         {
             string[] lines = File.ReadAllLines(FileName, Encoding.UTF8);

@@ -30,6 +30,7 @@ namespace HomePatrol_Sentinel
             Application.SetCompatibleTextRenderingDefault(false);
             try
             {
+                Upkeep.PrepareBuiltInData();
                 Database.Load();
                 Database.MasterDatabase.Load();
             }

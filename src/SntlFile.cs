@@ -78,6 +78,30 @@ namespace HomePatrol_Sentinel
             return Path.Combine(GetSntlRootDirName(), "HPDB");
         }
 
+        /// <summary>
+        /// The downloaded and bundled update files; the folder is made when missing.
+        /// </summary>
+        public static string GetAppUpdaterDirName()
+        {
+            return Directory.CreateDirectory(Path.Combine(GetSntlRootDirName(), "Updater")).FullName;
+        }
+
+        /// <summary>
+        /// The data bundled with the program, beside the exe.
+        /// </summary>
+        public static string GetAppBilutInDirName()
+        {
+            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "builtin");
+        }
+
+        /// <summary>
+        /// The user files to copy when the data folder moves: every file under dir.
+        /// </summary>
+        public static List<string> GetSntlUserFiles(string dir)
+        {
+            return new List<string>(Directory.GetFiles(dir, "*", SearchOption.AllDirectories));
+        }
+
         public static string GetTargetRootDirName()
         {
             return Settings.Default.ScannerFolder;
@@ -86,6 +110,26 @@ namespace HomePatrol_Sentinel
         public static string GetTargetFavoriteDirName()
         {
             return Path.Combine(GetTargetRootDirName(), "favorites_lists");
+        }
+
+        public static string GetTargetFirmDirName()
+        {
+            return Path.Combine(GetTargetRootDirName(), "firmware");
+        }
+
+        public static string GetTargetHpdbDirName()
+        {
+            return Path.Combine(GetTargetRootDirName(), "HPDB");
+        }
+
+        /// <summary>
+        /// Creates the scanner's folder tree.
+        /// </summary>
+        public static void CreateHomePatrolDir()
+        {
+            Directory.CreateDirectory(GetTargetFavoriteDirName());
+            Directory.CreateDirectory(GetTargetFirmDirName());
+            Directory.CreateDirectory(GetTargetHpdbDirName());
         }
     }
 }

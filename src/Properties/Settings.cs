@@ -56,5 +56,13 @@ namespace HomePatrol_Sentinel.Properties
             get { return (string)this["ScannerFolder"]; }
             set { this["ScannerFolder"] = value; }
         }
+
+        [UserScopedSetting]
+        [DefaultSettingValue("https://scannerfw.calvelin.com/BCDx36HP/")]
+        public string UpdateServer
+        {
+            get { return (string)this["UpdateServer"]; }
+            set { this["UpdateServer"] = value; }
+        }
     }
 }
