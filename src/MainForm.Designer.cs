@@ -117,7 +117,7 @@ namespace HomePatrol_Sentinel
             // restoreFactorySettingsToolStripMenuItem
             // 
             this.restoreFactorySettingsToolStripMenuItem.Name = "restoreFactorySettingsToolStripMenuItem";
-            this.restoreFactorySettingsToolStripMenuItem.Text = "Restore EXTRA_SCANNER=[]Factory Settings...";
+            this.restoreFactorySettingsToolStripMenuItem.Text = "Restore &Factory Settings...";
             this.restoreFactorySettingsToolStripMenuItem.Click += new System.EventHandler(this.restoreFactorySettingsToolStripMenuItem_Click);
             // 
             // favoritesToolStripMenuItem
@@ -207,19 +207,19 @@ namespace HomePatrol_Sentinel
             // updateFullDatabaseToolStripMenuItem
             // 
             this.updateFullDatabaseToolStripMenuItem.Name = "updateFullDatabaseToolStripMenuItem";
-            this.updateFullDatabaseToolStripMenuItem.Text = "EXTRA_DB=[]Update Full Database...";
+            this.updateFullDatabaseToolStripMenuItem.Text = "&Update Full Database...";
             this.updateFullDatabaseToolStripMenuItem.Click += new System.EventHandler(this.updateFullDatabaseToolStripMenuItem_Click);
             // 
             // reconstructFullDatabaseToolStripMenuItem
             // 
             this.reconstructFullDatabaseToolStripMenuItem.Name = "reconstructFullDatabaseToolStripMenuItem";
-            this.reconstructFullDatabaseToolStripMenuItem.Text = "EXTRA_DB=[]Reconstruct Full Database";
+            this.reconstructFullDatabaseToolStripMenuItem.Text = "&Reconstruct Full Database";
             this.reconstructFullDatabaseToolStripMenuItem.Click += new System.EventHandler(this.reconstructFullDatabaseToolStripMenuItem_Click);
             // 
             // changeDataFolderToolStripMenuItem
             // 
             this.changeDataFolderToolStripMenuItem.Name = "changeDataFolderToolStripMenuItem";
-            this.changeDataFolderToolStripMenuItem.Text = "EXTRA_DB=[]Change Data Folder...";
+            this.changeDataFolderToolStripMenuItem.Text = "&Change Data Folder...";
             this.changeDataFolderToolStripMenuItem.Click += new System.EventHandler(this.changeDataFolderToolStripMenuItem_Click);
             // 
             // FavoritesListBox

@@ -413,6 +413,19 @@ namespace HomePatrol_Sentinel
         {
             using (DispCustomizer form = new DispCustomizer())
             {
+                // Under Mono a dialog's loop disables every other window once it starts, the
+                // palette the customizer opened while loading included: it is enabled again.
+                form.Shown += (s, a) => form.BeginInvoke((MethodInvoker)delegate
+                {
+                    foreach (Form palette in Application.OpenForms)
+                    {
+                        if (palette is PalletForm)
+                        {
+                            palette.Enabled = false;
+                            palette.Enabled = true;
+                        }
+                    }
+                });
                 form.ShowDialog(this);
             }
         }

@@ -16,8 +16,9 @@ namespace HomePatrol_Sentinel
         /// <summary>
         /// Copies the bundled master database and ZIP and city tables to the updater folder where
         /// they are newer than the files there; with no installed master database, the newest
-        /// one of the updater folder is installed and the full database rebuilt from it. Call it
-        /// before the full database is loaded. A failure leaves things as they were.
+        /// one of the updater folder is installed; an installed master database not yet rebuilt is
+        /// rebuilt. Call it before the full database is loaded. A failure leaves things as they
+        /// were.
         /// </summary>
         internal static void PrepareBuiltInData()
         {
@@ -33,8 +34,11 @@ namespace HomePatrol_Sentinel
                     if (newest != null)
                     {
                         InstallMasterFile(newest.FileName);
-                        Database.MasterDatabase.Reconstruct(null, null);
                     }
+                }
+                if (File.Exists(MasterDb.GetMasterFileName()) && !File.Exists(MasterDb.GetDatabaseFileName()))
+                {
+                    Database.MasterDatabase.Reconstruct(null, null);
                 }
             }
             catch (Exception)
