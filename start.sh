@@ -13,4 +13,5 @@ python3 -m http.server "$PORT" --bind 127.0.0.1 --directory stubs/update-server 
 SERVER=$!
 trap 'kill $SERVER' EXIT
 export MONO_IOMAP=all
-mono bin/Debug/net48/HomePatrol_Sentinel.exe ScannerFolder="$SCRATCH/scanner" UpdateServer="http://127.0.0.1:$PORT/BCDx36HP/"
+cd bin/Debug/net48
+mono HomePatrol_Sentinel.exe ScannerFolder="$SCRATCH/scanner" UpdateServer="http://127.0.0.1:$PORT/BCDx36HP/"

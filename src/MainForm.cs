@@ -162,6 +162,11 @@ namespace HomePatrol_Sentinel
         }
 
 
+        private void editProfileToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ProfileEditor.EditProfile(this);
+        }
+
         private void readFromScannerToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (!Directory.Exists(SntlFile.GetTargetRootDirName()))

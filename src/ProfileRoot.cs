@@ -37,6 +37,7 @@ namespace HomePatrol_Sentinel
         public pf_FrequenciesList Avoids;
         public pf_FrequenciesList IfExchanges;
         public pf_Waterfall Waterfall;
+        public pf_swfColors WfColors;
         public pf_swfCustumBands WaterfallCustumBands;
         public pf_DisplayCustom DisplayCustom;
 
@@ -88,6 +89,7 @@ namespace HomePatrol_Sentinel
             Avoids = new pf_FrequenciesList(this, "GlobalAvoid");
             IfExchanges = new pf_FrequenciesList(this, "IfExchange");
             Waterfall = new pf_Waterfall(this);
+            WfColors = new pf_swfColors(this);
             WaterfallCustumBands = new pf_swfCustumBands(this);
             DisplayCustom = new pf_DisplayCustom(this);
             bModified = false;
@@ -104,7 +106,7 @@ namespace HomePatrol_Sentinel
                     WxSames, GlobalOption, DisplayOpt, GpsOpt, ClockOpt, RecordingOpt, BacklightOption, SearchCommon,
                     CloseCall, WeatherOpt, PresetServiceType, CustomServiceType, PresetBroadcastScreen, PoiList,
                     CustomSearchs, ToneOut, QuickKeysStatusOpton, BandDefaults, Avoids, IfExchanges, Waterfall,
-                    WaterfallCustumBands, DisplayCustom };
+                    WfColors, WaterfallCustumBands, DisplayCustom };
             }
         }
 

@@ -122,6 +122,14 @@ namespace HomePatrol_Sentinel
             }
         }
 
+        /// <summary>
+        /// A node shows as its name.
+        /// </summary>
+        public override string ToString()
+        {
+            return NameTag.ToString();
+        }
+
         public virtual string RowHeader(int row)
         {
             return (row + 1).ToString();
