@@ -92,6 +92,10 @@ namespace HomePatrol_Sentinel
             this.OkButton = new Button();
             this.CancelButton_ = new Button();
             this.SuspendLayout();
+            this.PromptLabel.Name = "PromptLabel";
+            this.NameTextBox.Name = "NameTextBox";
+            this.OkButton.Name = "OkButton";
+            this.CancelButton_.Name = "CancelButton_";
             this.PromptLabel.AutoSize = true;
             this.PromptLabel.Location = new System.Drawing.Point(12, 12);
             this.NameTextBox.Location = new System.Drawing.Point(12, 34);

@@ -76,6 +76,34 @@ namespace HomePatrol_Sentinel.Tests
         }
     }
 
+    /// <summary>
+    /// While an action runs, the first open dialog of type T is handed to answer (which fills and
+    /// closes it); message boxes are answered with OK and kept in Texts.
+    /// </summary>
+    internal static class Dialogs
+    {
+        public static MessageBoxes Answer<T>(Action<T> answer, Action action) where T : Form
+        {
+            bool answered = false;
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form form in new List<Form>(Application.OpenForms.Cast()))
+                    {
+                        if (!answered && form is T && form.Visible)
+                        {
+                            answered = true;
+                            answer((T)form);
+                        }
+                    }
+                };
+                timer.Start();
+                return MessageBoxes.Catch(action);
+            }
+        }
+    }
+
     internal static class FormCollectionExtensions
     {
         public static IEnumerable<Form> Cast(this FormCollection forms)
