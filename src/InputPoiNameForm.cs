@@ -8,9 +8,14 @@ namespace HomePatrol_Sentinel
 {
     public class InputPoiNameForm : SntlCommonInputBox
     {
+        /// <summary>
+        /// The longest location name, as in the location list's rename checks.
+        /// </summary>
+        private const int MaxNameLength = 64;
+
         private List<string> ExistNames;
 
-        public InputPoiNameForm(string initial, List<string> existNames) : base("Enter Location Name", 64, initial)
+        public InputPoiNameForm(string initial, List<string> existNames) : base("Enter Location Name", MaxNameLength, initial)
         {
             ExistNames = existNames;
         }
@@ -20,6 +25,19 @@ namespace HomePatrol_Sentinel
             if (new_name.Length == 0)
             {
                 SentinelMessage.Show(SntlMsgId.NoInputedLoactionName);
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// The text box already stops typing at the limit; this catches a longer initial name.
+        /// </summary>
+        protected override bool CheckValied(string new_name)
+        {
+            if (new_name.Length > MaxNameLength)
+            {
+                SentinelMessage.Show(SntlMsgId.OverLength);
                 return false;
             }
             return true;

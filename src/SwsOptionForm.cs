@@ -16,6 +16,11 @@ namespace HomePatrol_Sentinel
         private DataGridView Grid;
         private Button CloseButton;
 
+        /// <summary>
+        /// Set while the controls are being filled, so that filling is not taken for an edit.
+        /// </summary>
+        private bool bFilling;
+
         public SwsOptionForm()
         {
             InitializeComponent();
@@ -35,26 +40,32 @@ namespace HomePatrol_Sentinel
 
         private void Fill()
         {
+            bFilling = true;
             AvoidItem system = ProfileDb.Current.GlobalOption.SearchWithScanSystem;
             SystemComboBox.Items.AddRange(system.GetGuiChoices().ToArray());
-            SystemComboBox.Text = system.ToString();
             SystemComboBox.Tag = system;
+            SystemComboBox.Text = system.ToString();
 
             foreach (pf_SearchWithScanDept dept in Departments())
             {
                 int row = Grid.Rows.Add(dept.NameTag.ToString(), dept.Avoid.ToString(), dept.HoldTime.ToString());
                 Grid.Rows[row].Tag = dept;
             }
+            bFilling = false;
         }
 
         private void SystemComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (bFilling)
+            {
+                return;
+            }
             ((ItemClass)SystemComboBox.Tag).FromGui(SystemComboBox.Text);
         }
 
         private void Grid_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex < 0 || e.ColumnIndex < 1)
+            if (bFilling || e.RowIndex < 0 || e.ColumnIndex < 1)
             {
                 return;
             }
@@ -103,19 +114,19 @@ namespace HomePatrol_Sentinel
             this.Grid.AllowUserToAddRows = false;
             this.Grid.AllowUserToDeleteRows = false;
             this.Grid.RowHeadersVisible = false;
-            this.Grid.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "Department", ReadOnly = true, Width = 180 });
+            this.Grid.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "Department", ReadOnly = true, Width = 197 });
             this.Grid.Columns.Add(ChoiceColumn("Avoid", sample.Avoid));
             this.Grid.Columns.Add(ChoiceColumn("Hold Time", sample.HoldTime));
             this.Grid.Location = new System.Drawing.Point(12, 44);
-            this.Grid.Size = new System.Drawing.Size(420, 260);
+            this.Grid.Size = new System.Drawing.Size(420, 270);
             this.Grid.CellValueChanged += new DataGridViewCellEventHandler(this.Grid_CellValueChanged);
             this.Grid.CurrentCellDirtyStateChanged += new EventHandler(this.Grid_CurrentCellDirtyStateChanged);
             this.CloseButton.DialogResult = DialogResult.OK;
-            this.CloseButton.Location = new System.Drawing.Point(357, 314);
+            this.CloseButton.Location = new System.Drawing.Point(357, 324);
             this.CloseButton.Size = new System.Drawing.Size(75, 23);
             this.CloseButton.Text = "Close";
             this.CancelButton = this.CloseButton;
-            this.ClientSize = new System.Drawing.Size(444, 349);
+            this.ClientSize = new System.Drawing.Size(444, 359);
             this.Controls.Add(this.SystemLabel);
             this.Controls.Add(this.SystemComboBox);
             this.Controls.Add(this.Grid);

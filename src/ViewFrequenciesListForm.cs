@@ -1,7 +1,8 @@
 /*
  * Reviews and edits a list of frequencies kept in the profile (the avoided frequencies for search,
- * the intermediate frequency exchanges): add one typed in MHz, remove the selected ones, or remove
- * all. The list holds at most its limit, and a frequency only once.
+ * the intermediate frequency exchanges): add one typed in MHz, remove the selected ones (a remove
+ * with none selected asks for a selection), or remove all after a confirmation. The list holds at
+ * most its limit, and a frequency only once.
  */
 using System;
 using System.Collections.Generic;
@@ -89,6 +90,11 @@ namespace HomePatrol_Sentinel
 
         private void RemoveButton_Click(object sender, EventArgs e)
         {
+            if (FrequencyListBox.SelectedItems.Count == 0)
+            {
+                SentinelMessage.Show(SntlMsgId.ErrorNonSelectedFrequency);
+                return;
+            }
             List<FrequencyItem> selected = new List<FrequencyItem>();
             foreach (FrequencyItem item in FrequencyListBox.SelectedItems)
             {

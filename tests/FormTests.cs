@@ -183,6 +183,23 @@ namespace HomePatrol_Sentinel.Tests
         }
 
         [Fact]
+        public void SearchWithScanOptionsEditTheDepartments()
+        {
+            TestEnv.UseScratchFolders();
+            SwsOptionForm form = new SwsOptionForm();
+            form.Show();
+            Application.DoEvents();
+            Assert.False(ProfileDb.Current.Modified);
+            DataGridView grid = All(form).OfType<DataGridView>().Single();
+            Assert.Equal(ProfileDb.Current.CustomSearchs.List.Count + 1, grid.Rows.Count);
+            DataGridViewRow closeCall = grid.Rows.Cast<DataGridViewRow>().Last();
+            closeCall.Cells[1].Value = "Avoid";
+            form.Close();
+            Assert.True(ProfileDb.Current.CloseCall.Avoid.Value);
+            Assert.True(ProfileDb.Current.Modified);
+        }
+
+        [Fact]
         public void WaterfallColoursAreSavedAsTheirRecord()
         {
             TestEnv.UseScratchFolders();
