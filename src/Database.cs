@@ -4,7 +4,6 @@
  */
 using System.ComponentModel;
 using System.IO;
-using System.Text;
 
 namespace HomePatrol_Sentinel
 {
@@ -98,11 +97,7 @@ namespace HomePatrol_Sentinel
             }
             Directory.CreateDirectory(dstDir);
             string cfgName = Path.Combine(dstDir, "f_list.cfg");
-            using (StreamWriter hFile = new StreamWriter(cfgName, false, new UTF8Encoding(false)))
-            {
-                FaveDbConfig.FaveListArrary.WriteProfile(hFile);
-            }
-            FileLib.AllowFullAccess(cfgName);
+            SntlDB_Node.WriteRecords(cfgName, FaveDbConfig.FaveListArrary.WriteProfile);
             foreach (pf_FaveList list in FaveDbConfig.FaveListArrary.List)
             {
                 string src = Path.Combine(SntlFile.GetFavoriteDirName(), list.FileName.ToString());
@@ -153,9 +148,8 @@ namespace HomePatrol_Sentinel
             FaveListArrary.List.Clear();
             if (File.Exists(FileName))
             {
-                foreach (string line in File.ReadAllLines(FileName, Encoding.UTF8))
+                foreach (string[] Parameter in ReadRecords(FileName))
                 {
-                    string[] Parameter = SplitRecord(line);
                     FaveListArrary.ReadFile(Parameter[0], Parameter);
                 }
             }
@@ -164,12 +158,7 @@ namespace HomePatrol_Sentinel
 
         public void Save(string FileName)
         {
-            Directory.CreateDirectory(Path.GetDirectoryName(FileName.Replace('\\', Path.DirectorySeparatorChar)));
-            using (StreamWriter hFile = new StreamWriter(FileName, false, new UTF8Encoding(false)))
-            {
-                FaveListArrary.WriteFile(hFile);
-            }
-            FileLib.AllowFullAccess(FileName);
+            WriteRecords(FileName, FaveListArrary.WriteFile);
             Modified = false;
         }
     }

@@ -7,7 +7,6 @@
  */
 using System.Collections.Generic;
 using System.IO;
-using System.Text;
 
 namespace HomePatrol_Sentinel
 {
@@ -82,9 +81,8 @@ namespace HomePatrol_Sentinel
             Clear();
             if (File.Exists(FileName))
             {
-                foreach (string line in File.ReadAllLines(FileName, Encoding.UTF8))
+                foreach (string[] Parameter in ReadRecords(FileName))
                 {
-                    string[] Parameter = SplitRecord(line);
                     if (Parameter.Length < 2)
                     {
                         continue;
@@ -117,8 +115,7 @@ namespace HomePatrol_Sentinel
         /// </summary>
         public void Save(string FileName)
         {
-            Directory.CreateDirectory(Path.GetDirectoryName(FileName.Replace('\\', Path.DirectorySeparatorChar)));
-            using (StreamWriter hFile = new StreamWriter(FileName, false, new UTF8Encoding(false)))
+            WriteRecords(FileName, hFile =>
             {
                 foreach (dcvr_Conventional session in ConventionalList)
                 {
@@ -128,7 +125,7 @@ namespace HomePatrol_Sentinel
                 {
                     session.WriteFile(hFile);
                 }
-            }
+            });
             bModified = false;
         }
 

@@ -5,7 +5,6 @@
  */
 using System.Collections.Generic;
 using System.IO;
-using System.Text;
 
 namespace HomePatrol_Sentinel
 {
@@ -50,9 +49,8 @@ namespace HomePatrol_Sentinel
             this.FileName = FileName;
             flSystemList.Clear();
             hpdbSystem LastSystem = null;
-            foreach (string line in File.ReadAllLines(FileName, Encoding.UTF8))
+            foreach (string[] Parameter in ReadRecords(FileName))
             {
-                string[] Parameter = SplitRecord(line);
                 string CmdTag = Parameter[0];
                 if (CmdTag == "Trunk")
                 {
@@ -80,14 +78,13 @@ namespace HomePatrol_Sentinel
         public void Save(string FileName)
         {
             this.FileName = FileName;
-            using (StreamWriter hFile = new StreamWriter(FileName, false, new UTF8Encoding(false)))
+            WriteRecords(FileName, hFile =>
             {
                 foreach (hpdbSystem hSystem in flSystemList)
                 {
                     hSystem.WriteFile(hFile);
                 }
-            }
-            FileLib.AllowFullAccess(FileName);
+            });
             Modified = false;
         }
     }

@@ -169,8 +169,7 @@ namespace HomePatrol_Sentinel
 
         private void Write(string FileName)
         {
-            Directory.CreateDirectory(Path.GetDirectoryName(FileName));
-            using (StreamWriter hFile = new StreamWriter(FileName, false, new UTF8Encoding(false)))
+            SntlDB_Node.WriteRecords(FileName, hFile =>
             {
                 ModelName.WriteFile(hFile);
                 FormatVersion.WriteFile(hFile);
@@ -180,8 +179,7 @@ namespace HomePatrol_Sentinel
                 {
                     state.WriteFile(hFile);
                 }
-            }
-            FileLib.AllowFullAccess(FileName);
+            });
         }
     }
 }

@@ -5,7 +5,6 @@
  */
 using System.Collections.Generic;
 using System.IO;
-using System.Text;
 
 namespace HomePatrol_Sentinel
 {
@@ -131,9 +130,8 @@ namespace HomePatrol_Sentinel
                 return;
             }
             SntlDB_Node[] groups = Groups;
-            foreach (string line in File.ReadAllLines(FileName, Encoding.UTF8))
+            foreach (string[] Parameter in ReadRecords(FileName))
             {
-                string[] Parameter = SplitRecord(line);
                 foreach (SntlDB_Node group in groups)
                 {
                     if (group.GetCommandTags().Contains(Parameter[0]))
@@ -152,15 +150,13 @@ namespace HomePatrol_Sentinel
 
         public void Save(string FileName)
         {
-            Directory.CreateDirectory(Path.GetDirectoryName(FileName.Replace('\\', Path.DirectorySeparatorChar)));
-            using (StreamWriter hFile = new StreamWriter(FileName, false, new UTF8Encoding(false)))
+            WriteRecords(FileName, hFile =>
             {
                 foreach (SntlDB_Node group in Groups)
                 {
                     group.WriteFile(hFile);
                 }
-            }
-            FileLib.AllowFullAccess(FileName);
+            });
         }
     }
 

@@ -5,8 +5,10 @@
  * tab-separated text: the CommandTag, then the file text of each FileItem in order. A change made
  * through an item marks its owner Modified, and the mark travels up to the root.
  */
+using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Text;
 
 namespace HomePatrol_Sentinel
 {
@@ -184,6 +186,31 @@ namespace HomePatrol_Sentinel
         public static string[] SplitRecord(string line)
         {
             return line.TrimEnd('\r', '\n').Split('\t');
+        }
+
+        /// <summary>
+        /// The records of a settings or database file, each split into its tag and fields.
+        /// </summary>
+        public static IEnumerable<string[]> ReadRecords(string FileName)
+        {
+            foreach (string line in File.ReadAllLines(FileName, Encoding.UTF8))
+            {
+                yield return SplitRecord(line);
+            }
+        }
+
+        /// <summary>
+        /// Writes a settings or database file: its folder is created, the text is UTF-8 without a
+        /// byte-order mark, and the file is left open to every user.
+        /// </summary>
+        public static void WriteRecords(string FileName, Action<StreamWriter> write)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(FileName.Replace('\\', Path.DirectorySeparatorChar)));
+            using (StreamWriter hFile = new StreamWriter(FileName, false, new UTF8Encoding(false)))
+            {
+                write(hFile);
+            }
+            FileLib.AllowFullAccess(FileName);
         }
     }
 }
