@@ -57,6 +57,11 @@ namespace HomePatrol_Sentinel
 
         public virtual void WriteAvoidFile(StreamWriter hFile)
         {
+            WriteOwnAvoidLine(hFile);
+        }
+
+        private void WriteOwnAvoidLine(StreamWriter hFile)
+        {
             if (Avoid.Value)
             {
                 hFile.Write("Avoid\t" + string.Join("\t", GetIdPath().ToArray()) + "\r\n");
@@ -72,6 +77,37 @@ namespace HomePatrol_Sentinel
             if (Parameter.Count == 1)
             {
                 Avoid.Value = true;
+            }
+        }
+
+        /// <summary>
+        /// For a node whose avoid lines may go on to its children: one id left avoids the node
+        /// itself, otherwise the next id names the child that takes the rest of the line.
+        /// </summary>
+        protected void LoadAvoidFile<T>(string CmdTag, List<string> Parameter, List<T> Children) where T : HpDB_Node
+        {
+            if (Parameter.Count == 1)
+            {
+                Avoid.Value = true;
+                return;
+            }
+            Parameter.RemoveAt(0);
+            T child = hpdblib.Search<T>(Parameter[0], Children);
+            if (child != null)
+            {
+                child.LoadAvoidFile(CmdTag, Parameter);
+            }
+        }
+
+        /// <summary>
+        /// This node's avoid line, then its children's.
+        /// </summary>
+        protected void WriteAvoidFile<T>(StreamWriter hFile, List<T> Children) where T : HpDB_Node
+        {
+            WriteOwnAvoidLine(hFile);
+            foreach (T child in Children)
+            {
+                child.WriteAvoidFile(hFile);
             }
         }
 

@@ -161,26 +161,12 @@ namespace HomePatrol_Sentinel
 
         public override void LoadAvoidFile(string CmdTag, List<string> Parameter)
         {
-            if (Parameter.Count == 1)
-            {
-                Avoid.Value = true;
-                return;
-            }
-            Parameter.RemoveAt(0);
-            hpdbCGroup hGroup = hpdblib.Search<hpdbCGroup>(Parameter[0], CGroupList);
-            if (hGroup != null)
-            {
-                hGroup.LoadAvoidFile(CmdTag, Parameter);
-            }
+            LoadAvoidFile(CmdTag, Parameter, CGroupList);
         }
 
         public override void WriteAvoidFile(StreamWriter hFile)
         {
-            base.WriteAvoidFile(hFile);
-            foreach (hpdbCGroup hGroup in CGroupList)
-            {
-                hGroup.WriteAvoidFile(hFile);
-            }
+            WriteAvoidFile(hFile, CGroupList);
         }
 
         /// <summary>
@@ -435,26 +421,12 @@ namespace HomePatrol_Sentinel
 
         public override void LoadAvoidFile(string CmdTag, List<string> Parameter)
         {
-            if (Parameter.Count == 1)
-            {
-                Avoid.Value = true;
-                return;
-            }
-            Parameter.RemoveAt(0);
-            hpdbCFrequency hFreq = hpdblib.Search<hpdbCFrequency>(Parameter[0], CFrequencyList);
-            if (hFreq != null)
-            {
-                hFreq.LoadAvoidFile(CmdTag, Parameter);
-            }
+            LoadAvoidFile(CmdTag, Parameter, CFrequencyList);
         }
 
         public override void WriteAvoidFile(StreamWriter hFile)
         {
-            base.WriteAvoidFile(hFile);
-            foreach (hpdbCFrequency hFreq in CFrequencyList)
-            {
-                hFreq.WriteAvoidFile(hFile);
-            }
+            WriteAvoidFile(hFile, CFrequencyList);
         }
 
         /// <summary>
@@ -549,26 +521,12 @@ namespace HomePatrol_Sentinel
 
         public override void LoadAvoidFile(string CmdTag, List<string> Parameter)
         {
-            if (Parameter.Count == 1)
-            {
-                Avoid.Value = true;
-                return;
-            }
-            Parameter.RemoveAt(0);
-            hpdbTgid hTgid = hpdblib.Search<hpdbTgid>(Parameter[0], TgidList);
-            if (hTgid != null)
-            {
-                hTgid.LoadAvoidFile(CmdTag, Parameter);
-            }
+            LoadAvoidFile(CmdTag, Parameter, TgidList);
         }
 
         public override void WriteAvoidFile(StreamWriter hFile)
         {
-            base.WriteAvoidFile(hFile);
-            foreach (hpdbTgid hTgid in TgidList)
-            {
-                hTgid.WriteAvoidFile(hFile);
-            }
+            WriteAvoidFile(hFile, TgidList);
         }
 
         public static List<string> GetFileItemTags()
