@@ -59,19 +59,7 @@ namespace HomePatrol_Sentinel
         /// </summary>
         protected bool IsExist(string new_name, List<string> list, string except, bool ignoreCase)
         {
-            StringComparison cmp = ignoreCase ? StringComparison.OrdinalIgnoreCase : StringComparison.Ordinal;
-            foreach (string name in list)
-            {
-                if (except != null && string.Equals(name, except, cmp))
-                {
-                    continue;
-                }
-                if (string.Equals(name, new_name, cmp))
-                {
-                    return true;
-                }
-            }
-            return false;
+            return SntlLib.IsExist(new_name, list, except, ignoreCase ? StringComparison.OrdinalIgnoreCase : StringComparison.Ordinal);
         }
 
         private void OkButton_Click(object sender, EventArgs e)
