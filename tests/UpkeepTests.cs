@@ -49,6 +49,9 @@ namespace HomePatrol_Sentinel.Tests
         public void UpdateInstallsTheServedDatabaseThenSaysItIsCurrent()
         {
             TestEnv.UseScratchFolders();
+            // Mono's idle-connection timers may still be pending when the test domain unloads,
+            // which can hang the runner's exit: they are made short and left to run out below.
+            ServicePointManager.MaxServicePointIdleTime = 200;
             int port = FreePort();
             Process server = Process.Start(new ProcessStartInfo("python3",
                 "-m http.server " + port + " --bind 127.0.0.1 --directory " + Path.Combine(RepoDir(), "stubs", "update-server"))
@@ -68,6 +71,7 @@ namespace HomePatrol_Sentinel.Tests
             finally
             {
                 server.Kill();
+                Thread.Sleep(1000);
             }
         }
 
