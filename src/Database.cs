@@ -54,6 +54,15 @@ namespace HomePatrol_Sentinel
             }
             ProfileDatabase.Clear();
             ProfileDatabase.Load();
+            LoadProfileFolder();
+        }
+
+        /// <summary>
+        /// Loads what the profile folder holds beside profile.cfg: the discovery settings and the
+        /// favorites lists.
+        /// </summary>
+        public static void LoadProfileFolder()
+        {
             DiscoveryDb.Current.Load();
             FavoriteDatabase.Clear();
             FavoriteDatabase.Load();

@@ -145,9 +145,7 @@ namespace HomePatrol_Sentinel
         internal void OpenProfile(string name)
         {
             Database.ProfileDatabase.Open(name);
-            DiscoveryDb.Current.Load();
-            Database.FavoriteDatabase.Clear();
-            Database.FavoriteDatabase.Load();
+            Database.LoadProfileFolder();
             RefreshStatus();
             RefreshFavoritesLists();
         }

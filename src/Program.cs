@@ -25,7 +25,10 @@ namespace HomePatrol_Sentinel
                     Settings.Default[arg.Substring(0, eq)] = arg.Substring(eq + 1);
                 }
             }
-            Settings.Default.Save();
+            if (args.Length > 0)
+            {
+                Settings.Default.Save();
+            }
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             try
