@@ -40,22 +40,45 @@ namespace HomePatrol_Sentinel.Tests
         public static MessageBoxes Catch(Action action, DialogResult answer = DialogResult.OK)
         {
             MessageBoxes seen = new MessageBoxes();
+            HashSet<Form> answered = new HashSet<Form>();
             using (Timer timer = new Timer { Interval = 50 })
             {
                 timer.Tick += (s, e) =>
                 {
                     foreach (Form form in new List<Form>(Application.OpenForms.Cast()))
                     {
-                        if (form.GetType().Name.Contains("MessageBox"))
+                        if (form.GetType().Name.Contains("MessageBox") && answered.Add(form))
                         {
                             seen.Texts.Add(MessageText(form));
-                            form.DialogResult = answer;
-                            form.Close();
+                            // A box a job shows from its worker thread is closed on that thread.
+                            MethodInvoker close = delegate
+                            {
+                                form.DialogResult = answer;
+                                form.Close();
+                            };
+                            if (form.InvokeRequired)
+                            {
+                                form.BeginInvoke(close);
+                            }
+                            else
+                            {
+                                close();
+                            }
                         }
                     }
                 };
                 timer.Start();
-                action();
+                // As in the program, a job's worker reports back to this thread's message loop.
+                System.Threading.SynchronizationContext outer = System.Threading.SynchronizationContext.Current;
+                System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                try
+                {
+                    action();
+                }
+                finally
+                {
+                    System.Threading.SynchronizationContext.SetSynchronizationContext(outer);
+                }
             }
             return seen;
         }
