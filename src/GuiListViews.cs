@@ -164,6 +164,8 @@ namespace HomePatrol_Sentinel
         public void Renewal(pf_Poi current)
         {
             control.BeginUpdate();
+            // Bare rows have no distance cell yet: the sorter comes back in Refresh.
+            control.ListViewItemSorter = null;
             control.Items.Clear();
             foreach (pf_Poi poi in list)
             {

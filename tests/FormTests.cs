@@ -122,24 +122,32 @@ namespace HomePatrol_Sentinel.Tests
             Application.DoEvents();
             ProfileDb.Current.Location.Latitude.Value = 41.8781m;
             ProfileDb.Current.Location.Longitude.Value = -87.6298m;
-            Dialogs.Answer<InputPoiNameForm>(dialog =>
+            Find<TextBox>(form, "CurrentLongitude_TextBox").Text = "-87.6298";
+            foreach (string name in new[] { "Office", "Cabin" })
             {
-                Find<TextBox>(dialog, "NameTextBox").Text = "Office";
-                Find<Button>(dialog, "OkButton").PerformClick();
-            }, () => Find<Button>(form, "AppendPoi_Button").PerformClick());
-            pf_Poi poi = ProfileDb.Current.PoiList.List.Single();
-            Assert.Equal("Office", poi.NameTag.ToString());
-            Assert.Equal(41.8781m, poi.Latitude.Value);
+                Find<TextBox>(form, "CurrentLatitude_TextBox").Text = ProfileDb.Current.Location.Latitude.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+                Dialogs.Answer<InputPoiNameForm>(dialog =>
+                {
+                    Find<TextBox>(dialog, "NameTextBox").Text = name;
+                    Find<Button>(dialog, "OkButton").PerformClick();
+                }, () => Find<Button>(form, "AppendPoi_Button").PerformClick());
+                ProfileDb.Current.Location.Latitude.Value = 42.5m;
+            }
+            Assert.Equal(new[] { "Office", "Cabin" }, ProfileDb.Current.PoiList.List.Select(p => p.NameTag.ToString()));
+            Assert.Equal(41.8781m, ProfileDb.Current.PoiList.List[0].Latitude.Value);
 
-            ProfileDb.Current.Location.Latitude.Value = 0m;
+            // Nearest the current location (the Cabin) first.
             ListView pois = Find<ListView>(form, "Poi_ListView");
-            pois.Items[0].Selected = true;
+            Assert.Equal(new[] { "Cabin", "Office" }, pois.Items.Cast<ListViewItem>().Select(i => i.Text));
+            ProfileDb.Current.Location.Latitude.Value = 0m;
+            pois.Items[1].Selected = true;
             Find<Button>(form, "RecallPoi_Button").PerformClick();
             Assert.Equal(41.8781m, ProfileDb.Current.Location.Latitude.Value);
 
             pois.Items[0].Selected = true;
             MessageBoxes.Catch(() => Find<Button>(form, "RemovePoi_Button").PerformClick(), DialogResult.Yes);
-            Assert.Empty(ProfileDb.Current.PoiList.List);
+            Assert.Equal("Cabin", ProfileDb.Current.PoiList.List.Single().NameTag.ToString());
+            Assert.Equal("Cabin", pois.Items.Cast<ListViewItem>().Single().Text);
             form.Close();
         }
 
