@@ -3,7 +3,8 @@
  * directions start from create_Table, which maps each screen name to the current profile's item
  * lists. Export builds a root element with two fixed attributes, adds one Screen element per name
  * and one Item element per display item, then writes the file. Import checks the root, finds each
- * Screen by its Name attribute, and copies Option, Text and Back into the item with the same name.
+ * Screen by its Name attribute, and copies Option, Text and Back into the item with the same name
+ * (the n-th Item of a name into the n-th item of that name).
  * Any exception is caught at the top and shown as an export or import failure message.
  */
 using System;
@@ -174,15 +175,19 @@ namespace HomePatrol_Sentinel
             }
         }
         /// <summary>
-        /// Each Item is matched by its Name, and unknown names are ignored. A missing attribute
+        /// Each Item is matched by its Name and by how many Items of that name came before it in
+        /// the screen, and unknown names are ignored. A missing attribute
         /// comes back from GetAttribute as an empty string and is still passed to FromHpdb.
         /// </summary>
         static private void ImportDisplayItems(List<Calvelin.DispalyCustomize.DiplayCustomizerGuiItem> guiItems, XmlElement ParentNode)
         {
             XmlNodeList item_node_list = ParentNode.GetElementsByTagName("Item");
+            Dictionary<string, int> seen = new Dictionary<string, int>();
             foreach (XmlElement item_node in item_node_list)
             {
-                DispCustomizeItem ptr = LookFor(item_node.GetAttribute("Name"), guiItems);
+                string name = item_node.GetAttribute("Name");
+                seen[name] = seen.TryGetValue(name, out int count) ? count + 1 : 0;
+                DispCustomizeItem ptr = LookFor(name, seen[name], guiItems);
                 if (ptr != null)
                 {
                     if( ptr.type != DispItemType.Fix )
@@ -195,16 +200,16 @@ namespace HomePatrol_Sentinel
             }
         }
         /// <summary>
-        /// Searches every GUI item of the screen in order and returns the first item whose name
-        /// equals key exactly, or null if none does.
+        /// Searches every GUI item of the screen in order and returns the item after index earlier
+        /// ones whose name equals key exactly, or null if there is none.
         /// </summary>
-        static private DispCustomizeItem LookFor(string key, List<Calvelin.DispalyCustomize.DiplayCustomizerGuiItem> guiItems)
+        static private DispCustomizeItem LookFor(string key, int index, List<Calvelin.DispalyCustomize.DiplayCustomizerGuiItem> guiItems)
         {
             foreach (Calvelin.DispalyCustomize.DiplayCustomizerGuiItem guiItem in guiItems)
             {
                 foreach (DispCustomizeItem item in guiItem.items)
                 {
-                    if (key == item.name)
+                    if (key == item.name && index-- == 0)
                     {
                         return item;
                     }

@@ -117,12 +117,20 @@ namespace HomePatrol_Sentinel.Tests
             string xml = Path.Combine(SntlFile.GetSntlRootDirName(), "display.xml");
             DispCustomizeItem item = ProfileDb.Current.DisplayCustom.DetailTrunk.guiItems[0].items[0];
             string exported = item.text_color.ToHpdbString();
+            // The system, department and channel items of a screen are all named "Avoid".
+            List<DispCustomizeItem> avoids = ProfileDb.Current.DisplayCustom.DetailTrunk.guiItems
+                .SelectMany(g => g.items).Where(i => i.name == "Avoid").ToList();
+            Assert.Equal(3, avoids.Count);
+            avoids[1].text_color.scn_color_cdoe = ScnColor.CRIMSON;
+            string[] avoidColours = avoids.Select(i => i.text_color.ToHpdbString()).ToArray();
             XmlDipalpyCustomizer.Export(xml);
 
             item.text_color.FromHpdb(exported == "000000" ? "ffffff" : "000000");
+            avoids.ForEach(i => i.text_color.FromHpdb("000000"));
             Assert.False(ProfileDb.Current.Modified);
             MainForm.ImportDisplaySettings(xml);
             Assert.Equal(exported, item.text_color.ToHpdbString());
+            Assert.Equal(avoidColours, avoids.Select(i => i.text_color.ToHpdbString()));
             Assert.True(ProfileDb.Current.Modified);
 
             File.WriteAllText(xml, File.ReadAllText(xml).Replace("GalremexScanner", "OtherScanner"));
