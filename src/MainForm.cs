@@ -253,8 +253,9 @@ namespace HomePatrol_Sentinel
                 }
                 try
                 {
-                    SelectList(CreateFavoritesList(form.NewName));
+                    pf_FaveList list = CreateFavoritesList(form.NewName);
                     RefreshFavoritesLists();
+                    FavoritesListBox.SelectedItem = list;
                 }
                 catch (Exception ex)
                 {

@@ -3,6 +3,8 @@
  * full database's departments in range, and the download flags on the scanner.
  */
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 namespace HomePatrol_Sentinel.Tests
@@ -57,6 +59,23 @@ namespace HomePatrol_Sentinel.Tests
             Assert.Equal(2, read.flSystemList.Count);
             read.Save(MainForm.GetListFileName(entry));
             Assert.Equal(saved, File.ReadAllText(MainForm.GetListFileName(entry)));
+        }
+
+        [Fact]
+        public void NewListFromTheMenuIsTheCurrentList()
+        {
+            TestEnv.UseScratchFolders();
+            MainForm window = new MainForm();
+            window.Show();
+            Application.DoEvents();
+            Dialogs.Answer<NewFaveFileForm>(dialog =>
+            {
+                dialog.Controls.Find("NameTextBox", true)[0].Text = "Fire";
+                ((Button)dialog.Controls.Find("OkButton", true)[0]).PerformClick();
+            }, () => window.MainMenuStrip.Items.OfType<ToolStripMenuItem>()
+                .SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).First(i => i.Name == "newFavoritesListToolStripMenuItem").PerformClick());
+            Assert.Equal("Fire", window.CurrentList.DispName);
+            window.Close();
         }
 
         [Fact]
