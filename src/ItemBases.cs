@@ -601,7 +601,7 @@ namespace HomePatrol_Sentinel
 
         /// <summary>
         /// Converts editor text in MHz to Hz, rounded to the nearest Hz. Empty or unreadable text
-        /// gives 0.
+        /// gives 0; a negative or too large number gives uint.MaxValue, which no range accepts.
         /// </summary>
         protected virtual uint Parse(string sz)
         {
@@ -612,7 +612,7 @@ namespace HomePatrol_Sentinel
             }
             if (mhz < 0 || mhz > 4294m)
             {
-                return 0;
+                return uint.MaxValue;
             }
             return (uint)Math.Round(mhz * 1000000m, MidpointRounding.AwayFromZero);
         }

@@ -51,6 +51,14 @@ namespace HomePatrol_Sentinel.Tests
 
             item.FromHpdb("462562500");
             Assert.Equal(462562500u, item.Value);
+
+            // An item that allows 0 (a band edge) must not take text past the range as 0.
+            FrequencyItem edge = new FrequencyItem(new pf_SearchCommon(null), true);
+            edge.Value = 151250000;
+            MessageBoxes seen = MessageBoxes.Catch(() => Assert.False(edge.IsValidated("9999.9")));
+            Assert.StartsWith(SentinelMessage.GetMessage(SntlMsgId.InvalidFrequency), seen.Texts[0]);
+            Assert.False(edge.FromGui("9999.9"));
+            Assert.Equal(151250000u, edge.Value);
         }
 
         [Fact]
