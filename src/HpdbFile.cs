@@ -208,7 +208,7 @@ namespace  HomePatrol_Sentinel
         }
         public override SntlDB_Node CreateFavorites(SntlDB_Node Parent)
         {
-            SntlDB_Node node = new flTGroup();
+            SntlDB_Node node = new hpdbUGroup();
             node.Parent = Parent;
             return node;
         }
