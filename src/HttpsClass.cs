@@ -110,7 +110,7 @@ namespace HomePatrol_Sentinel
                     int count = memory.Read(buffer, 0, buffer.Length);
                     if (count == 0) { break; }
                     progress += count;
-                    worker.ReportProgress((int)((progress * 100) / size));
+                    if (size > 0) { worker.ReportProgress((int)((progress * 100) / size)); }
                     file.Write(buffer, 0, count);
                     if (worker.CancellationPending)
                     {
