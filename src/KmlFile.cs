@@ -232,14 +232,14 @@ namespace HomePatrol_Sentinel
             String newName = string.Copy(Name);
             // The '&' replacement runs first so that the entities added by the later replacements
             // are not escaped a second time. For example, "Fire & EMS" becomes "Fire &amp; EMS".
-            if (newArea.IndexOf('&') >= 0 )
+            if (newArea.IndexOfAny(new char[] { '&', '<', '>', '"' }) >= 0 )
             {
                 newArea = newArea.Replace("&", "&amp;");
                 newArea = newArea.Replace("<", "&lt;");
                 newArea = newArea.Replace(">", "&gt;");
                 newArea = newArea.Replace("\"", "&quot;");
             }
-            if (newName.IndexOf('&') >= 0)
+            if (newName.IndexOfAny(new char[] { '&', '<', '>', '"' }) >= 0)
             {
                 newName = newName.Replace("&", "&amp;");
                 newName = newName.Replace("<", "&lt;");

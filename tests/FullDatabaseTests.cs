@@ -99,10 +99,11 @@ namespace HomePatrol_Sentinel.Tests
             ProfileDb.Current.Location.Latitude.FromHpdb("41.878100");
             ProfileDb.Current.Location.Longitude.FromHpdb("-87.629800");
             string kml = Path.Combine(SntlFile.GetSntlRootDirName(), "near.kml");
+            ((hpdbConventional)Database.MasterDatabase.SystemList[0]).CGroupList[0].NameTag.FromHpdb("Downtown \"Fire\" <HQ>");
 
             MainForm.ExportKml(kml);
             string text = File.ReadAllText(kml);
-            Assert.Contains("Downtown Fire on Chicago Area", text);
+            Assert.Contains("Downtown &quot;Fire&quot; &lt;HQ&gt; on Chicago Area", text);
             Assert.Contains("Public Works on Metro Trunk", text);
             Assert.DoesNotContain("Springfield Police", text);
             Assert.DoesNotContain("Rockford Transit", text);
