@@ -219,7 +219,7 @@ namespace HomePatrol_Sentinel {
                 }
             } else {
                 if (-180 > a || a > 180) {
-                    ok = true;
+                    return false;
                 }
             }
 
