@@ -147,6 +147,7 @@ namespace HomePatrol_Sentinel
                 for (int x = 0; x < ColumnCount; x++)
                 {
                     Button button = table.Controls[x + y * ColumnCount] as Button;
+                    Image old_image = button.Image;
 
                     if (button.ForeColor == select_color)
                     {
@@ -157,6 +158,11 @@ namespace HomePatrol_Sentinel
                     else
                     {
                         button.Image = null;
+                    }
+
+                    if (old_image != null)
+                    {
+                        old_image.Dispose();
                     }
                 }
             }
