@@ -155,6 +155,7 @@ namespace HomePatrol_Sentinel
 
             //  set tooltip
             ToolTip toolTip1 = new ToolTip();
+            this.Disposed += (s, ev) => toolTip1.Dispose();
             toolTip1.InitialDelay = 200;
             toolTip1.ReshowDelay = 100;
 
@@ -209,6 +210,7 @@ namespace HomePatrol_Sentinel
                     // Relies on the controls being in the order InitializeColorPallet added them.
                     // If the grid has not been built yet, this index is out of range.
                     Button _button = (table.Controls[column + row * ColumnCount]) as Button;
+                    Image old_image = _button.Image;
 
                     if (_button.ForeColor == select_color)
                     {
@@ -220,6 +222,8 @@ namespace HomePatrol_Sentinel
                     {
                         _button.Image = null;
                     }
+                    if (old_image != null)
+                        old_image.Dispose();
                 }
             }
         }
