@@ -318,12 +318,14 @@ namespace HomePatrol_Sentinel
             // argument (250u here, 100u for IF exchange) and the title. Both are shown modally.
             ViewFrequenciesListForm viewFrequenciesList = new ViewFrequenciesListForm(ProfileDb.Current.Avoids.FrequenciesList, 250u, ProfileDb.Current.Avoids, "Avoided Frequencies for Search");
             viewFrequenciesList.ShowDialog();
+            viewFrequenciesList.Dispose();
         }
 
         private void button_IfExchange_Click(object sender, EventArgs e)
         {
             ViewFrequenciesListForm viewFrequenciesList = new ViewFrequenciesListForm(ProfileDb.Current.IfExchanges.FrequenciesList, 100u, ProfileDb.Current.IfExchanges, "Intermediate Frequency Exchange");
             viewFrequenciesList.ShowDialog();
+            viewFrequenciesList.Dispose();
         }
 
         private void button_SwsOptions_Click(object sender, EventArgs e)
@@ -331,6 +333,7 @@ namespace HomePatrol_Sentinel
             SwsOptionForm form = new SwsOptionForm();
             // Blocks this form until the options dialog closes.
             form.ShowDialog();
+            form.Dispose();
         }
 
         private void textBox_WxFips_Enter(object sender, EventArgs e)
