@@ -445,6 +445,7 @@ namespace HomePatrol_Sentinel
                 PoiListView.Refresh( GetCurrentLoaction() );
 
             }
+            dlg.Dispose();
         }
 
         /// <summary>
@@ -490,6 +491,8 @@ namespace HomePatrol_Sentinel
                 //  ListView 描画
                 PoiListView.Renewal( GetCurrentLoaction() );
             }
+
+            dlg.Dispose();
 
             // This redraw runs whether the dialog was accepted or cancelled.
             PoiListView.Refresh( GetCurrentLoaction() );
