@@ -72,6 +72,7 @@ namespace HomePatrol_Sentinel
                 // Renewal runs only when an entry was really added.
                 PoiListView.Renewal(GetCurrentLoaction());
 			}
+			input_form.Dispose();
 			// This refresh runs on both paths, including when the dialog is cancelled.
 			PoiListView.Refresh(GetCurrentLoaction());
 		}
@@ -174,8 +175,8 @@ namespace HomePatrol_Sentinel
                 ListView lv = (ListView)sender;
                 if (lv.SelectedItems.Count > 0)
                 {
-                    // The new name is written to the Tag node of the first selected item.
-                    SntlDB_Node node = lv.SelectedItems[0].Tag as SntlDB_Node;
+                    // The new name is written to the Tag node of the edited item.
+                    SntlDB_Node node = lv.Items[e.Item].Tag as SntlDB_Node;
                     //<-Add for Ver 1.00
                     string NewNameTag;
                     NewNameTag = e.Label;
@@ -649,6 +650,7 @@ namespace HomePatrol_Sentinel
                                                 ProfileDb.Current.Avoids,
                                                 "Avoided Frequencies for Search");
             viewForm.ShowDialog();
+            viewForm.Dispose();
         }
 
         private void button_IfExchange_Click(object sender, EventArgs e)
@@ -660,12 +662,14 @@ namespace HomePatrol_Sentinel
                                                 ProfileDb.Current.IfExchanges, 
                                                 "Intermediate Frequency Exchange");
             viewForm.ShowDialog();
+            viewForm.Dispose();
         }
 
         private void button_SwsOptions_Click(object sender, EventArgs e)
         {
             SwsOptionForm wForm = new SwsOptionForm();
             wForm.ShowDialog();
+            wForm.Dispose();
         }
         #endregion
 
@@ -710,6 +714,7 @@ namespace HomePatrol_Sentinel
             // Opens the color screen as a modal dialog.
             WaterfallDemoScreen wForm = new WaterfallDemoScreen();
             wForm.ShowDialog();
+            wForm.Dispose();
         }
         #endregion
         /*
