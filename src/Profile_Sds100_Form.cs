@@ -540,6 +540,7 @@ namespace HomePatrol_Sentinel
         {
             var form = new ViewFrequenciesListForm(ProfileDb.Current.Avoids.FrequenciesList, 250u, ProfileDb.Current.Avoids, "Avoided Frequencies for Search");
             form.ShowDialog();
+            form.Dispose();
         }
 
         private void button_IfExchange_Click(object sender, EventArgs e)
@@ -548,12 +549,14 @@ namespace HomePatrol_Sentinel
             // place of 250u.
             var form = new ViewFrequenciesListForm(ProfileDb.Current.IfExchanges.FrequenciesList, 100u, ProfileDb.Current.IfExchanges, "Intermediate Frequency Exchange");
             form.ShowDialog();
+            form.Dispose();
         }
 
         private void button_SwsOptions_Click(object sender, EventArgs e)
         {
             var form = new SwsOptionForm();
             form.ShowDialog();
+            form.Dispose();
         }
 
         /// <summary>
@@ -591,6 +594,7 @@ namespace HomePatrol_Sentinel
         {
             var form = new WaterfallDemoScreen();
             form.ShowDialog();
+            form.Dispose();
         }
 
         /// <summary>
