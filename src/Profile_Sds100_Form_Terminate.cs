@@ -69,6 +69,7 @@ namespace HomePatrol_Sentinel
 
         PoiListView.Refresh(GetCurrentLoaction());
       }
+      dlg.Dispose();
     }
     #endregion
 
@@ -115,6 +116,7 @@ namespace HomePatrol_Sentinel
 
         PoiListView.Renewal(GetCurrentLoaction());
       }
+      dlg.Dispose();
 
       PoiListView.Refresh(GetCurrentLoaction());
 
