@@ -28,8 +28,8 @@ namespace HomePatrol_Sentinel
             // dgew shrinks with cos(latitude), so the same Radius gives a wider longitude
             // half-width the further the centre is from the equator.
             uint lon_radius = (uint)(Radius * (1 / (dgew / 1.609)) * 10000);
-            x1 = lon - lon_radius;
-            x2 = lon + lon_radius;
+            x1 = lon >= lon_radius ? lon - lon_radius : 0;
+            x2 = Math.Min(lon + lon_radius, 216000000u);
         }
 
         public UInt32 x1 { get; set; }

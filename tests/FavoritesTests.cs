@@ -44,6 +44,14 @@ namespace HomePatrol_Sentinel.Tests
         }
 
         [Fact]
+        public void RangeNextToThePrimeMeridianReachesTheRectangleEastOfIt()
+        {
+            // Greenwich, and a rectangle 51.45..51.50 N, 0.05..0.10 E in 1/10000 arc-minutes.
+            Rectangle range = new Rectangle(51.4779, 0.0015, 10);
+            Assert.True(range.IsNear(84870000u, 30000u, 84900000u, 60000u));
+        }
+
+        [Fact]
         public void ListFileKeepsItsSystemsThroughSaveAndLoad()
         {
             TestEnv.UseScratchFolders();
