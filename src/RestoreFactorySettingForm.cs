@@ -48,6 +48,10 @@ namespace HomePatrol_Sentinel
 
         //	Delete from HomePatrol Directory
         this.DeletFromPatrolDir(Worker, Event);
+        if (Event.Cancel)
+          {
+          return;
+          }
 
         //	Create target Directorys
         SntlFile.CreateHomePatrolDir();
