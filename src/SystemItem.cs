@@ -445,8 +445,9 @@ namespace HomePatrol_Sentinel
         // FromGui:  ***DEPENDS ON DATABASE TYPE***
         public override bool FromGui(string sz)
         {
-            // The item is reset to Default before parsing. A rejected string therefore leaves it
-            // at Default, not at its previous value, and false is returned.
+            // The item is reset to Default before parsing. A rejected string restores its
+            // previous value, and false is returned.
+            var previous = value;
             value = Default;
             // Narrows MaxValue to the current system type before TryParse checks the range.
             change_range();
@@ -454,15 +455,16 @@ namespace HomePatrol_Sentinel
             int result;
             if (TryParse(sz, out result))
             {
-                // The comparison is against the reset Default, so Modified is set whenever the
-                // parsed ID differs from Default; entering 1 leaves Modified untouched.
-                if (value != result)
+                // The comparison is against the previous value, so Modified is set whenever the
+                // parsed ID differs from it.
+                if (previous != result)
                 {
                     owner.Modified = true;
-                    value = result;
                 }
+                value = result;
                 return true;
             }
+            value = previous;
             return false;
         }
 
