@@ -68,11 +68,13 @@ namespace HomePatrol_Sentinel
                         root.AppendChild(p);
                     }
                 }
-                XmlTextWriter w = new XmlTextWriter(szFileName, System.Text.Encoding.UTF8);
-                w.Formatting = System.Xml.Formatting.Indented;
-                w.Indentation = 4;
-                xmlDoc.Save(w);
-                w.Close();
+                using (XmlTextWriter w = new XmlTextWriter(szFileName, System.Text.Encoding.UTF8))
+                {
+                    w.Formatting = System.Xml.Formatting.Indented;
+                    w.Indentation = 4;
+                    xmlDoc.Save(w);
+                    w.Close();
+                }
             }
             catch (Exception ex)
             {
