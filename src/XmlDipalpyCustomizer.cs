@@ -80,10 +80,16 @@ namespace HomePatrol_Sentinel
 
                 // The file is written as UTF-8, indented by four spaces per level.
                 XmlTextWriter writer = new XmlTextWriter(szFileName, System.Text.Encoding.UTF8);
-                writer.Formatting = Formatting.Indented;
-                writer.Indentation = 4;
-                xmlDoc.Save(writer);
-                writer.Close();
+                try
+                {
+                    writer.Formatting = Formatting.Indented;
+                    writer.Indentation = 4;
+                    xmlDoc.Save(writer);
+                }
+                finally
+                {
+                    writer.Close();
+                }
             }
             catch (Exception ex)
             {
