@@ -129,8 +129,9 @@ namespace HomePatrol_Sentinel
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                System.Diagnostics.Trace.TraceError("Could not load " + FileName + ": " + ex.Message);
             }
             finally
             {
