@@ -598,7 +598,10 @@ namespace HomePatrol_Sentinel
         {
             this.CommandTag = "BandPlan_Mot";
             this.FileItems = new ItemClass[25];
-            this.MyId = parent.MyId;
+            if (parent != null)
+            {
+                this.MyId = parent.MyId;
+            }
             this.FileItems[0] = MyId;
             // Entry m fills slots 1 + 4m to 4 + 4m as lower, upper, spacing and offset. For
             // example, entry 2 takes slots 9 to 12, and 1 + 6 × 4 gives the 25 fields.
