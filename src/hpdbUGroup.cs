@@ -117,7 +117,7 @@ namespace HomePatrol_Sentinel
         /// </summary>
         public override SntlDB_Node CreateFavorites(SntlDB_Node Parent)
         {
-            var Cat = new flTGroup();
+            var Cat = new hpdbUGroup();
             Cat.Parent = Parent;
             return Cat;
         }
