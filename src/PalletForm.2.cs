@@ -102,6 +102,7 @@ namespace HomePatrol_Sentinel
             table.Margin = new Padding(0);
 
             ToolTip tool_tip = new ToolTip();
+            this.Disposed += (s, ev) => tool_tip.Dispose();
             tool_tip.InitialDelay = 200;
             tool_tip.ReshowDelay = 100;
 
