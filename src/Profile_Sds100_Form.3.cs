@@ -323,6 +323,7 @@ namespace HomePatrol_Sentinel
                 CurrentLongitude_TextBox.Text = ProfileDb.Current.Location.Longitude.ToString();
                 PoiListView.Refresh(GetCurrentLoaction());
             }
+            form.Dispose();
         }
     }
 }
