@@ -599,7 +599,7 @@ namespace HomePatrol_Sentinel
                 // List
                 if( listView.SelectedItems.Count > 0 )
                 {
-                    SntlDB_Node poi = listView.SelectedItems[ 0 ].Tag as SntlDB_Node;
+                    SntlDB_Node poi = listView.Items[ e.Item ].Tag as SntlDB_Node;
 
                     //  Not forgetting to cut uselessness space V2.27  
                     string newPoiName = e.Label;

@@ -63,7 +63,7 @@ namespace HomePatrol_Sentinel
             var list_view = (ListView)sender;
             if(0 < list_view.SelectedItems.Count)
             {
-                var db_node = list_view.SelectedItems[0].Tag as SntlDB_Node;
+                var db_node = list_view.Items[e.Item].Tag as SntlDB_Node;
 
                 string	new_name = e.Label;
                 //	å‰‰t‚ÌŠÔŠu‚Í‹ü‚é

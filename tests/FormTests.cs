@@ -5,6 +5,7 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using HomePatrol_Sentinel.Properties;
 using Xunit;
@@ -139,6 +140,11 @@ namespace HomePatrol_Sentinel.Tests
             // Nearest the current location (the Cabin) first.
             ListView pois = Find<ListView>(form, "Poi_ListView");
             Assert.Equal(new[] { "Cabin", "Office" }, pois.Items.Cast<ListViewItem>().Select(i => i.Text));
+            // A rename goes to the row edited, also when the row above it is selected too.
+            pois.Items[0].Selected = pois.Items[1].Selected = true;
+            typeof(ListView).GetMethod("OnAfterLabelEdit", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pois, new object[] { new LabelEditEventArgs(1, "Office 2") });
+            Assert.Equal(new[] { "Office 2", "Cabin" }, ProfileDb.Current.PoiList.List.Select(p => p.NameTag.ToString()));
+            pois.SelectedItems.Clear();
             ProfileDb.Current.Location.Latitude.Value = 0m;
             pois.Items[1].Selected = true;
             Find<Button>(form, "RecallPoi_Button").PerformClick();
