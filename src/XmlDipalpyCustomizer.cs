@@ -74,7 +74,7 @@ namespace HomePatrol_Sentinel
                 foreach (string str in ScreenName)
                 {
                     // Screens go into the file in ScreenName order.
-                    XmlElement screeNode = ExportDisplayItems(table[str], (string)(str));
+                    XmlElement screeNode = ExportDisplayItems(table[str], str);
                     if (screeNode != null) rootNode.AppendChild(screeNode);
                 }
 
