@@ -445,26 +445,21 @@ namespace HomePatrol_Sentinel
         // FromGui:  ***DEPENDS ON DATABASE TYPE***
         public override bool FromGui(string sz)
         {
-            // The item is reset to Default before parsing. A rejected string restores its
-            // previous value, and false is returned.
-            var previous = value;
-            value = Default;
+            // A rejected string leaves the previous value, and false is returned.
             // Narrows MaxValue to the current system type before TryParse checks the range.
             change_range();
 
             int result;
             if (TryParse(sz, out result))
             {
-                // The comparison is against the previous value, so Modified is set whenever the
-                // parsed ID differs from it.
-                if (previous != result)
+                // Modified is set whenever the parsed ID differs from the previous value.
+                if (value != result)
                 {
                     owner.Modified = true;
+                    value = result;
                 }
-                value = result;
                 return true;
             }
-            value = previous;
             return false;
         }
 
