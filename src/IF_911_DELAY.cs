@@ -176,9 +176,9 @@ namespace HomePatrol_Sentinel
 
         public override void FromHpdb(string sz)
         {
-            if (define.TargetFamily == TargetFamily.SDS100)
+            if (define.TargetFamily == TargetFamily.BCDx36HP)
             {
-                // SDS100 gets the 13-entry list without Waterfall; every other family gets the
+                // BCDx36HP gets the 13-entry list without Waterfall; the SDS families get the
                 // 14-entry list with Waterfall.
                 table = SearchKeyList.GetParameterTable();
             }

@@ -58,6 +58,12 @@ namespace HomePatrol_Sentinel.Tests
 
             profile.Save();
             Assert.Equal(saved, File.ReadAllText(ProfileRoot.GetFileName()));
+
+            // An SDS scanner's search key may be the Waterfall.
+            Assert.True(profile.GlobalOption.SrchKey1.FromGui("Waterfall"));
+            profile.Save();
+            Database.ProfileDatabase.Open(SntlFile.CurrentProfileName);
+            Assert.Equal("Waterfall", ProfileDb.Current.GlobalOption.SrchKey1.ToHpdbString());
         }
 
         [Fact]
